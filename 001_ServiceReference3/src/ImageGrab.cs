@@ -5,11 +5,18 @@ using System.Drawing;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using BingMap.ServiceReference3;
+using Rectangle = System.Drawing.Rectangle;
 
 namespace BingMap
 {
     public class ImageGrab
     {
+        // The imagery service's address, from the shared settings.
+        public static string ImageryServiceUrl()
+        {
+            string url = DownloadingTiles.GetRegistryValue("ImageryServiceUrl");
+            return url != "" ? url : "http://dev.virtualearth.net/webservices/v1/imageryservice/imageryservice.svc";
+        }
 
 
         // cropping
@@ -42,7 +49,7 @@ namespace BingMap
 
                 bool useSecureEndpoint = false;
                 Binding binding = useSecureEndpoint ? new BasicHttpBinding(BasicHttpSecurityMode.Transport) : new BasicHttpBinding(BasicHttpSecurityMode.None);
-                UriBuilder uri = new UriBuilder("http://dev.virtualearth.net/webservices/v1/imageryservice/imageryservice.svc");
+                UriBuilder uri = new UriBuilder(ImageGrab.ImageryServiceUrl());
                 ImageryServiceClient imageryService = new ImageryServiceClient(binding, new EndpointAddress(uri.Uri));
 
                 /********************************************
@@ -109,7 +116,7 @@ namespace BingMap
                 int Height = HeightIn + 64;
                 bool useSecureEndpoint = false;
                 Binding binding = useSecureEndpoint ? new BasicHttpBinding(BasicHttpSecurityMode.Transport) : new BasicHttpBinding(BasicHttpSecurityMode.None);
-                UriBuilder uri = new UriBuilder("http://dev.virtualearth.net/webservices/v1/imageryservice/imageryservice.svc");
+                UriBuilder uri = new UriBuilder(ImageGrab.ImageryServiceUrl());
                 ImageryServiceClient imageryService = new ImageryServiceClient(binding, new EndpointAddress(uri.Uri));
 
                 string ApplicationId = "YOUR_BING_MAPS_KEY";
@@ -158,6 +165,7 @@ namespace BingMap
                 {
                     pBitmap = CropFromCenter(pBitmapBig, WidthIn, HeightIn);
                 }
+                str.Close();
                 
             }
             catch (Exception ex)

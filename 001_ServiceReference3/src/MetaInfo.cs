@@ -14,7 +14,7 @@ namespace BingMap
             // Create the service proxy.
             bool useSecureEndpoint = false;
             Binding binding = useSecureEndpoint ? new BasicHttpBinding(BasicHttpSecurityMode.Transport) : new BasicHttpBinding(BasicHttpSecurityMode.None);
-            UriBuilder uri = new UriBuilder("http://dev.virtualearth.net/webservices/v1/imageryservice/imageryservice.svc");
+            UriBuilder uri = new UriBuilder(ImageGrab.ImageryServiceUrl());
             ImageryServiceClient imageryService = new ImageryServiceClient(binding, new EndpointAddress(uri.Uri));
 
             string ApplicationId = "YOUR_BING_MAPS_KEY";

@@ -272,7 +272,7 @@ namespace GoogleMap
 
                 this.m_SourceImagery = 0;
 
-                string google = "http://www.mapviewer.example/GoogleMapGCP11.html";
+                string google = GetRegistryValue( "MapViewerUrl", "http://www.mapviewer.example/" ) + "GoogleMapGCP11.html";
                 DeleteUrlCacheEntry( google );
                 this.webBrowser1.Navigate( google );
             }
@@ -289,7 +289,7 @@ namespace GoogleMap
                 }
 
                 this.m_SourceImagery = 1;
-                string bing = "http://www.mapviewer.example/BingMapGCP11.html";
+                string bing = GetRegistryValue( "MapViewerUrl", "http://www.mapviewer.example/" ) + "BingMapGCP11.html";
                 DeleteUrlCacheEntry( bing );
                 this.webBrowser1.Navigate( bing );
             }
