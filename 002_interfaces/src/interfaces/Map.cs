@@ -89,6 +89,7 @@ namespace GoogleMap
                  IsLegalHeight( top ) &&
                  IsLegalHeight( ( top + height ) ) )
             {
+                this.StartPosition = FormStartPosition.Manual;
                 this.Left = left;
                 this.Top = top;
                 this.Width = width;
