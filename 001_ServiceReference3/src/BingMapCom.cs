@@ -24,7 +24,7 @@ namespace BingMap
             double worldSizeY = double.Parse( DownloadingTiles.GetRegistryValue( "WorldSizeYInMeters" ) );
 
             //  The imagery service is called on the dialog's thread. Under mono its WCF client
-            //  can post the HTTP completion to that thread and then wait for it forever.
+            //  can post the HTTP completion to that thread, then wait for it until the call times out.
             WindowsFormsSynchronizationContext.AutoInstall = false;
 
             using ( DownloadingTiles tiles = new DownloadingTiles( centerLat, centerLon, mapStyle, mapType == "1",
