@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
 using Timer = System.Windows.Forms.Timer;
@@ -169,11 +167,7 @@ public class BingMapTests : IClassFixture<ImageryServiceFixture>, IDisposable
     [Fact]
     public void WithoutTheServiceThereIsNoImageAndNoVintage()
     {
-        TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-        probe.Start();
-        int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-        probe.Stop();
-        DownloadingTiles.SetRegistryValue("ImageryServiceUrl", "http://127.0.0.1:" + port + "/imageryservice.svc");
+        DownloadingTiles.SetRegistryValue("ImageryServiceUrl", "http://127.0.0.1:" + ImageryServiceFixture.FreePort() + "/imageryservice.svc");
 
         Assert.Null(ImageGrab.GetImage(47.6589, -117.4250, 100, 80, 18, Aerial, false));
         Assert.Equal("", ImageGrab.GetImageryVintage(47.6589, -117.4250, 18, Aerial, false));

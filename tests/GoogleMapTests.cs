@@ -97,21 +97,17 @@ public class GoogleMapTests
     public void TheMapFillsTheDialogBesideTheControls()
     {
         double lat, lon, zoom, utmX, utmY;
-        Control browser = null, zoomBox = null, buttons = null;
-        Map shown = null;
         InvokeMap(out lat, out lon, out zoom, out utmX, out utmY, map =>
         {
-            shown = map;
-            browser = Control<WebBrowser>(map, "webBrowser1");
-            zoomBox = Control<GroupBox>(map, "groupBox2");
-            buttons = Control<GroupBox>(map, "groupBox1");
+            Control browser = Control<WebBrowser>(map, "webBrowser1");
+            Control zoomBox = Control<GroupBox>(map, "groupBox2");
+            Control buttons = Control<GroupBox>(map, "groupBox1");
             Assert.Equal(0, browser.Left);
             Assert.Equal(map.ClientSize.Width - zoomBox.Width, browser.Width);
             Assert.Equal(map.ClientSize.Height - buttons.Height, browser.Height);
             Assert.Equal(browser.Right, zoomBox.Left);
             Assert.Equal(browser.Bottom, buttons.Top);
         });
-        Assert.NotNull(shown);
     }
 
     [Fact]

@@ -14,11 +14,7 @@ public class ImageryServiceFixture : IDisposable
 
     public ImageryServiceFixture()
     {
-        TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-        probe.Start();
-        int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-        probe.Stop();
-
+        int port = FreePort();
         string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ImageryService.exe");
         server = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + port)
         {
@@ -28,6 +24,16 @@ public class ImageryServiceFixture : IDisposable
         server.StandardOutput.ReadLine();  // "... listening on ..."
         Url = "http://127.0.0.1:" + port + "/imageryservice.svc";
         DownloadingTiles.SetRegistryValue("ImageryServiceUrl", Url);
+    }
+
+    // A port of this machine that nothing listens on.
+    public static int FreePort()
+    {
+        TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+        probe.Start();
+        int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+        probe.Stop();
+        return port;
     }
 
     public void Dispose()
