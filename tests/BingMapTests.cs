@@ -89,7 +89,11 @@ public class BingMapTests : IClassFixture<ImageryServiceFixture>, IDisposable
         {
             Assert.Equal(new Size((int)(100 / meterPerPixel), (int)(60 / meterPerPixel)), b.Size);
         }
-        Assert.Single(File.ReadAllLines(Path.Combine(folder, "__FitMapList.txt")));
+        // The image is placed by its own center, the area's center.
+        string[] fields = Assert.Single(File.ReadAllLines(Path.Combine(folder, "__FitMapList.txt"))).Split(',');
+        TileSystem.LatLongToPixelXY(47.6589, -117.4250, 18, out int centerX, out int centerY);
+        Assert.Equal(centerX.ToString(), fields[8]);
+        Assert.Equal((-centerY).ToString(), fields[9]);
     }
 
     [Theory]
@@ -165,11 +169,33 @@ public class BingMapTests : IClassFixture<ImageryServiceFixture>, IDisposable
     }
 
     [Fact]
+    public void MetaInfoWaitsForTheServiceToAnswer()
+    {
+        Assert.Equal(new DateTime(2010, 7, 31).ToString(), new MetaInfo(47.6589, -117.4250).GetDate());
+        Assert.Equal(21, new MetaInfo(47.6589, -117.4250).GetMaxZoomLevel());
+    }
+
+    [Fact]
     public void WithoutTheServiceThereIsNoImageAndNoVintage()
     {
         DownloadingTiles.SetRegistryValue("ImageryServiceUrl", "http://127.0.0.1:" + ImageryServiceFixture.FreePort() + "/imageryservice.svc");
 
         Assert.Null(ImageGrab.GetImage(47.6589, -117.4250, 100, 80, 18, Aerial, false));
         Assert.Equal("", ImageGrab.GetImageryVintage(47.6589, -117.4250, 18, Aerial, false));
+        MetaInfo info = new MetaInfo(47.6589, -117.4250);
+        Assert.Equal("", info.GetDate());
+        Assert.Equal(0, info.GetMaxZoomLevel());
+
+        // A download with no image to save is refused with a message, as one image or as cells.
+        foreach (double meters in new double[] { 100, 1990 })
+        {
+            int messages = 0;
+            Assert.Equal(0, InvokeMap(meters, meters, form =>
+            {
+                if (!(form is DownloadingTiles)) { messages++; form.Close(); }
+            }));
+            Assert.Equal(1, messages);
+            Assert.Empty(Directory.GetFiles(folder));
+        }
     }
 }

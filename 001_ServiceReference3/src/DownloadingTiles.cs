@@ -224,6 +224,13 @@ namespace BingMap
                 }
                     
                 Bitmap b = ImageGrab.GetImage(lat, lon, ImageWidth, ImageHeight, zoomLevel, MapStyle, ShowLabels);
+                if (b == null)
+                {
+                    MessageBox.Show("Cannot download image - the imagery service gave no image");
+                    this.m_Canceled = true;
+                    Close();
+                    return;
+                }
 
                 string filename = sPath + "__ImageDownload1.PNG";
                 b.Save(filename, System.Drawing.Imaging.ImageFormat.Png);
@@ -231,7 +238,7 @@ namespace BingMap
                 AppendImageInfo(ImageWidth, ImageHeight,
                     ref sb, meterPerPixel,
                     pixelLowerLeftX, pixelLowerLeftY,
-                    pixelUpperRightX, pixelUpperRightY, filename, currentPixelX, currentPixelY, lat, lon,lat,lon);
+                    pixelUpperRightX, pixelUpperRightY, filename, centerX, centerY, lat, lon,lat,lon);
             }
             else
             {
@@ -256,6 +263,12 @@ namespace BingMap
                         Application.DoEvents();
 
                         Bitmap b = ImageGrab.GetImage(newCenterLat, newCenterLon, (int)dx, (int)dy, zoomLevel, MapStyle, ShowLabels);
+                        if (b == null)
+                        {
+                            MessageBox.Show("Cannot download image - the imagery service gave no image");
+                            this.m_Canceled = true;
+                            break;
+                        }
 
                         string cellName = sPath + "__ImageDownload" + totalWidth.ToString() + ".PNG";
 

@@ -2,6 +2,7 @@ using System;
 using BingMap.ServiceReference3;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
+using System.Threading;
 
 namespace BingMap
 {
@@ -9,6 +10,8 @@ namespace BingMap
     {
         private int m_MaxZoomLevel = 0;
         private string m_Date = "";
+        // Set when the metadata call has completed, with or without results.
+        private ManualResetEvent m_Completed = new ManualResetEvent(false);
         public MetaInfo(double lat, double lon)
         {
             // Create the service proxy.
@@ -52,6 +55,12 @@ namespace BingMap
 
         void imageryService_GetImageryMetadataCompleted(object sender, GetImageryMetadataCompletedEventArgs e)
         {
+            if ((e.Error != null) || (e.Result.GetImageryMetadataResult == null) ||
+                (e.Result.GetImageryMetadataResult.Results.Length == 0))
+            {
+                m_Completed.Set();
+                return;
+            }
             DateTime From = e.Result.GetImageryMetadataResult.Results[0].Vintage.From;
             DateTime To = e.Result.GetImageryMetadataResult.Results[0].Vintage.To;
 
@@ -67,23 +76,21 @@ namespace BingMap
             {
                 m_MaxZoomLevel = zoomTo;
             }
+            m_Completed.Set();
 
         }
 
      
         public string GetDate()
         {
-            for (int i = 0; ((m_Date == "") && (i < 10000)); i++)
-            {
-            }
+            // Wait for the answer, at most the binding's default send timeout.
+            m_Completed.WaitOne(TimeSpan.FromMinutes(1));
             return this.m_Date;
         }
 
         public int GetMaxZoomLevel()
         {
-            for (int i = 0; ((this.m_MaxZoomLevel == 0) && (i < 10000)); i++)
-            {
-            }
+            m_Completed.WaitOne(TimeSpan.FromMinutes(1));
             return m_MaxZoomLevel;
 
         }
