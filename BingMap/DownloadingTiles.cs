@@ -211,8 +211,8 @@ namespace BingMap
 
             if (total == 0)
             {
-                int ImageWidth = (int)Math.Abs(pixelUpperRightX - pixelLowerLeftX); ;
-                int ImageHeight = (int)Math.Abs(pixelUpperRightY - pixelLowerLeftY); ;
+                int ImageWidth = (int)Math.Abs(pixelUpperRightX - pixelLowerLeftX);
+                int ImageHeight = (int)Math.Abs(pixelUpperRightY - pixelLowerLeftY);
 
                 
                 if (ImageWidth <= 0 || ImageHeight <= 0)
@@ -248,12 +248,12 @@ namespace BingMap
                 // the task you are doing. 
                 progressBar1.Value = 1;
                 progressBar1.Step = 1;
-                int totalWidth=0;
+                int imageNumber=0;
                 while ((currentPixelX - dx / 2.0) < pixelUpperRightX)
                 {
                     while ((currentPixelY - dy / 2.0) < pixelUpperRightY)
                     {
-                        totalWidth++;
+                        imageNumber++;
                         
                         double newCenterLat = 0, newCenterLon = 0;
                         TileSystem.PixelXYToLatLong((int)currentPixelX, (int)currentPixelY, 
@@ -270,7 +270,7 @@ namespace BingMap
                             break;
                         }
 
-                        string cellName = sPath + "__ImageDownload" + totalWidth.ToString() + ".PNG";
+                        string cellName = sPath + "__ImageDownload" + imageNumber.ToString() + ".PNG";
 
                         b.Save(cellName, System.Drawing.Imaging.ImageFormat.Png);
 

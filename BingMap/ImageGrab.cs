@@ -98,7 +98,7 @@ namespace BingMap
 
             }
 
-            catch (Exception ex)
+            catch (Exception)
             {
 
             }
@@ -168,7 +168,7 @@ namespace BingMap
                 str.Close();
                 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
 
             }

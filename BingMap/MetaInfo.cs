@@ -61,7 +61,6 @@ namespace BingMap
                 m_Completed.Set();
                 return;
             }
-            DateTime From = e.Result.GetImageryMetadataResult.Results[0].Vintage.From;
             DateTime To = e.Result.GetImageryMetadataResult.Results[0].Vintage.To;
 
             m_Date = To.ToString();
