@@ -52,7 +52,7 @@ namespace GoogleMap
             locateButton.TabIndex = 1;
             locateButton.Text = "Locate";
             locateButton.UseVisualStyleBackColor = true;
-            locateButton.Click += new System.EventHandler( this.button1_Click );
+            locateButton.Click += new System.EventHandler( this.locateButton_Click );
             // 
             // locateBox
             // 
@@ -62,7 +62,7 @@ namespace GoogleMap
             locateBox.Name = "locateBox";
             locateBox.Size = new System.Drawing.Size( 325, 20 );
             locateBox.TabIndex = 2;
-            locateBox.KeyDown += new System.Windows.Forms.KeyEventHandler( this.textBox1_KeyDown );
+            locateBox.KeyDown += new System.Windows.Forms.KeyEventHandler( this.locateBox_KeyDown );
             // 
             // placeButton
             // 
@@ -74,7 +74,7 @@ namespace GoogleMap
             placeButton.TabIndex = 3;
             placeButton.Text = "Place";
             placeButton.UseVisualStyleBackColor = false;
-            placeButton.Click += new System.EventHandler( this.button2_Click );
+            placeButton.Click += new System.EventHandler( this.placeButton_Click );
             // 
             // googleSource
             // 
@@ -86,7 +86,7 @@ namespace GoogleMap
             googleSource.TabStop = true;
             googleSource.Text = "Google";
             googleSource.UseVisualStyleBackColor = true;
-            googleSource.CheckedChanged += new System.EventHandler( this.radioButton1_CheckedChanged );
+            googleSource.CheckedChanged += new System.EventHandler( this.googleSource_CheckedChanged );
             // 
             // bingSource
             // 
@@ -98,7 +98,7 @@ namespace GoogleMap
             bingSource.TabStop = true;
             bingSource.Text = "Bing";
             bingSource.UseVisualStyleBackColor = true;
-            bingSource.CheckedChanged += new System.EventHandler( this.radioButton2_CheckedChanged );
+            bingSource.CheckedChanged += new System.EventHandler( this.bingSource_CheckedChanged );
             // 
             // groupBox1
             // 
@@ -146,7 +146,7 @@ namespace GoogleMap
             mapType.Name = "mapType";
             mapType.Size = new System.Drawing.Size( 119, 21 );
             mapType.TabIndex = 9;
-            mapType.SelectedIndexChanged += new System.EventHandler( this.comboBox1_SelectedIndexChanged );
+            mapType.SelectedIndexChanged += new System.EventHandler( this.mapType_SelectedIndexChanged );
             mapType.DropDownClosed += new System.EventHandler( this.mapType_DropDownClosed );
             // 
             // Zoom

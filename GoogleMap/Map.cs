@@ -52,7 +52,7 @@ namespace GoogleMap
         public bool m_PlaceUTM = int.Parse(GetRegistryValue( "PlaceUTM", "0" )) == 1;
 
         //  This is the WndHandle of the window that hosts GCP.
-        public IntPtr m_hWndGCP = (IntPtr)0;
+        public IntPtr m_hWndGCP = IntPtr.Zero;
 
 #endregion //Member Variables 
 
@@ -146,7 +146,7 @@ namespace GoogleMap
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void button1_Click( object sender, EventArgs e )
+        private void locateButton_Click( object sender, EventArgs e )
         {
             string locateSpot = this.locateBox.Text;
             Locate( locateSpot );
@@ -158,12 +158,11 @@ namespace GoogleMap
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void button2_Click(object sender, EventArgs e)
+        private void placeButton_Click(object sender, EventArgs e)
         {
             this.webBrowser1.Document.InvokeScript( "GetSettings" );
             WriteSettingsToRegistry();
 
-            Rectangle mapArea = this.webBrowser1.ClientRectangle;
             int width = this.webBrowser1.Width;
             int height = this.webBrowser1.Height;
 
@@ -193,12 +192,12 @@ namespace GoogleMap
         }
 
         /// <summary>
-        /// The button3_Click event is called when the users presses the 
+        /// The cancelButton_Click event is called when the users presses the 
         /// Cancel button.
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void button3_Click(Object sender, EventArgs e)
+        private void cancelButton_Click(Object sender, EventArgs e)
         {
             this.webBrowser1.Document.InvokeScript( "GetSettings" );
             WriteSettingsToRegistry();
@@ -261,7 +260,7 @@ namespace GoogleMap
 
         #region Vintage Code
 
-        private void radioButton1_CheckedChanged( Object sender, EventArgs e )
+        private void googleSource_CheckedChanged( Object sender, EventArgs e )
         {
             RadioButton ctl = (RadioButton)sender;
             if ( ctl.Checked )
@@ -279,7 +278,7 @@ namespace GoogleMap
             }
         }
 
-        private void radioButton2_CheckedChanged( Object sender, EventArgs e )
+        private void bingSource_CheckedChanged( Object sender, EventArgs e )
         {
             RadioButton ctl = (RadioButton)sender;
             if ( ctl.Checked )
@@ -296,7 +295,7 @@ namespace GoogleMap
             }
         }
 
-        private void comboBox1_SelectedIndexChanged( Object sender, EventArgs e )
+        private void mapType_SelectedIndexChanged( Object sender, EventArgs e )
         {
             ComboBox ctl = (ComboBox)sender;
             this.m_MapType = ctl.SelectedIndex;
@@ -377,9 +376,9 @@ namespace GoogleMap
             }
         }
 
-        private void textBox1_KeyDown( Object sender, KeyEventArgs e )
+        private void locateBox_KeyDown( Object sender, KeyEventArgs e )
         {
-            if ( e.KeyValue == 13 )
+            if ( e.KeyCode == Keys.Enter )
             {
                 string locateSpot = this.locateBox.Text;
                 Locate( locateSpot );
@@ -456,7 +455,7 @@ namespace GoogleMap
         {
             int WM_CALL_HELP = 37005;
             IntPtr context = (IntPtr)(34941);
-            IntPtr lparam = (IntPtr)0;
+            IntPtr lparam = IntPtr.Zero;
 
             SendMessage( this.m_hWndGCP, WM_CALL_HELP, context, lparam );
         }
